@@ -4,6 +4,8 @@ using System.Runtime.Remoting.Messaging;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
+using GarraRix;
+using GarraRixCS;
 
 [System.Xml.Serialization.SoapTypeAttribute(Namespace = "http://www.garrarix.com/soap/")]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
@@ -2039,4 +2041,36 @@ public partial class GarraRixArticleResultList
             this.firstResultFieldSpecified = value;
         }
     }
+}
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace = "http://www.garrarix.com/soap/")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class GarraRixSite
+{
+}
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace = "http://www.garrarix.com/soap/")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class GarraRixArticle
+{
+}
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace = "http://www.garrarix.com/soap/")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class GarraRixPackage
+{
+}
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace = "http://www.garrarix.com/soap/")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class GarraRixFoundry
+{
 }

@@ -3,6 +3,8 @@ using System.ComponentModel;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
+using GarraRix;
+using GarraRixCS;
 
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Web.Services.WebServiceBindingAttribute(Name="GarraRixListBinding", Namespace="http://www.garrarix.com/soap/")]

@@ -1,5 +1,7 @@
 using System;
 using System.Xml.Serialization;
+using GarraRix;
+using GarraRixCS;
 using System.Xml.Schema;
 using System.Web.Services;
 /// <remarks/>

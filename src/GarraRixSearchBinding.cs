@@ -2,6 +2,8 @@ using System;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
+using GarraRix;
+using GarraRixCS;
 using System.ComponentModel;
 
 /// <remarks/>

@@ -138,9 +138,9 @@ namespace GarraRix
                 // write the XML request to the pipe
                 char[] charArray = xmlreq.ToCharArray();
                 byte[] charBuffer = new byte[xmlreq.Length + 1];
-                for (int i = 0; i < xmlreq.Length; i++)
+                for (int j = 0; j < xmlreq.Length; j++)
                 {
-                    charBuffer[i] = (byte)charArray[i];
+                    charBuffer[j] = (byte)charArray[j];
                 }  // copy into ascii
 
                 // Not wrapped in try/catch, so a broken pipe throws straight out to the caller and

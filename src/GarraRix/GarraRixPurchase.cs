@@ -2,6 +2,7 @@
 
 namespace GarraRix {
     using System;
+    using GarraRixCS;
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
@@ -1091,6 +1092,22 @@ namespace GarraRix {
                 this.phoneNumberField = value;
             }
         }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.garrarix.com/soap/")]
+    public class GarraRixPaymentAccount {
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.garrarix.com/soap/")]
+    public class GarraRixHostID {
     }
 }
 

@@ -1,5 +1,6 @@
 namespace GarraRix {
     using System;
+    using GarraRixCS;
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;

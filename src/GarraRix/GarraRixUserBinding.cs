@@ -5,6 +5,7 @@ namespace GarraRix {
     using System.ComponentModel;
     using System.Web.Services.Protocols;
     using System;
+    using GarraRixCS;
     using System.Xml.Serialization;
     
     /// <remarks/>

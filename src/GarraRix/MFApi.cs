@@ -3,6 +3,7 @@
 namespace GarraRix {
     using System.Xml.Serialization;
     using System;
+    using GarraRixCS;
     using System.ComponentModel;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -1959,6 +1960,14 @@ namespace GarraRix {
                 this.firstResultFieldSpecified = value;
             }
         }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.garrarix.com/soap/")]
+    public partial class GarraRixPromotion {
     }
 }
 

@@ -3,6 +3,7 @@
 namespace GarraRix {
     using System.Xml.Serialization;
     using System;
+    using GarraRixCS;
     using System.Web.Services.Protocols;
     using System.ComponentModel;
     using System.Web.Services;

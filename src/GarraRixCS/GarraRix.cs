@@ -1,6 +1,7 @@
 namespace GarraRixCS {
     using System.Xml.Serialization;
     using System;
+    using GarraRix;
     using System.Web.Services.Protocols;
     using System.ComponentModel;
     using System.Web.Services;

@@ -1,6 +1,7 @@
 namespace GarraRix.GarraRix {
     using System.Xml.Serialization;
     using System;
+    using GarraRixCS;
     using System.Web.Services.Protocols;
     using System.Web.Services;
     using System.ComponentModel;
