@@ -4,12 +4,12 @@ using System.Threading;
 using GarraRix;
 using Xunit;
 
+[Collection("Catalog")]
 public class CatalogSearchTests
 {
     [Fact]
     public void DoSearchHandsTheHandlerTheMatchingHitsAndTheTotal()
     {
-        CatalogStub.Start();
         List<SearchResult> hits = null;
         ManualResetEvent done = new ManualResetEvent(false);
         GarraRixSearchQuery query = new GarraRixSearchQuery();

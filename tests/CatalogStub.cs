@@ -1,26 +1,28 @@
+using System;
+using System.Diagnostics;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Threading;
+using Xunit;
 
 /// <summary>
-/// Starts the catalog stand-in (stubs/CatalogServer) once for the test run, on a free port, and
-/// points WebRequest.DefaultWebProxy at it. One instance serves every test, since WebServices
-/// keeps the session id that it was given.
+/// Starts the catalog stand-in (stubs/CatalogServer, copied beside the tests) on a free port, and
+/// points WebRequest.DefaultWebProxy at it. One instance serves every test of the "Catalog"
+/// collection, since WebServices keeps the session id that it was given.
 /// </summary>
-static class CatalogStub
+public class CatalogStub : IDisposable
 {
-    static bool started;
+    Process server;
 
-    public static void Start()
+    public CatalogStub()
     {
-        if (started)
-            return;
         TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
         probe.Start();
         int port = ((IPEndPoint)probe.LocalEndpoint).Port;
         probe.Stop();
-        new Thread(() => Assembly.Load("CatalogServer").EntryPoint.Invoke(null, new object[] { new[] { port.ToString() } })) { IsBackground = true }.Start();
+        string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CatalogServer.exe");
+        server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port) { UseShellExecute = false });
         for (int tries = 0; ; tries++)
         {
             try
@@ -34,6 +36,15 @@ static class CatalogStub
             }
         }
         WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", port);
-        started = true;
     }
+
+    public void Dispose()
+    {
+        server.Kill();
+    }
+}
+
+[CollectionDefinition("Catalog")]
+public class CatalogCollection : ICollectionFixture<CatalogStub>
+{
 }

@@ -72,6 +72,7 @@ namespace GarraRix
             this.btnSearch.TabIndex = 2;
             this.btnSearch.Text = "Search";
             this.btnSearch.UseVisualStyleBackColor = true;
+            this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
             // 
             // lvResults
             // 
@@ -87,6 +88,7 @@ namespace GarraRix
             this.lvResults.TabIndex = 3;
             this.lvResults.UseCompatibleStateImageBehavior = false;
             this.lvResults.View = System.Windows.Forms.View.Details;
+            this.lvResults.DoubleClick += new System.EventHandler(this.lvResults_DoubleClick);
             // 
             // colName
             // 
@@ -120,6 +122,7 @@ namespace GarraRix
             this.btnCancel.TabIndex = 5;
             this.btnCancel.Text = "Cancel";
             this.btnCancel.UseVisualStyleBackColor = true;
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnMore
             // 
@@ -130,6 +133,7 @@ namespace GarraRix
             this.btnMore.TabIndex = 6;
             this.btnMore.Text = "More";
             this.btnMore.UseVisualStyleBackColor = true;
+            this.btnMore.Click += new System.EventHandler(this.btnMore_Click);
             // 
             // lvLocal
             // 
@@ -179,6 +183,7 @@ namespace GarraRix
             // 
             // KeywordSearchForm
             // 
+            this.AcceptButton = this.btnSearch;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(760, 568);

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace GarraRix
@@ -8,6 +10,87 @@ namespace GarraRix
         public KeywordSearchForm()
         {
             InitializeComponent();
+        }
+
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            GarraRixSearchQuery query = new GarraRixSearchQuery();
+            query.searchText = txtKeywords.Text;
+            FontSearchManager.DoSearch(query, searchCompleted, SearchResult.SearchDomain.eGarraRix);
+        }
+
+        /// <summary>
+        /// Asks for the page after the one listed, with the query that the service echoed back.
+        /// </summary>
+        private void btnMore_Click(object sender, EventArgs e)
+        {
+            btnMore.Enabled = false;
+            GarraRixSearchQuery query = FontSearchManager.Query;
+            query.firstResult += lvResults.Items.Count;
+            query.firstResultSpecified = true;
+            FontSearchManager.DoSearch(query, searchCompleted, SearchResult.SearchDomain.eGarraRix);
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            WebServices.CancelSearch();
+        }
+
+        //A null list means that the search failed
+        private void searchCompleted(List<SearchResult> results)
+        {
+            lvResults.Items.Clear();
+            imageListSamples.Images.Clear();
+            btnMore.Enabled = false;
+            if (results == null)
+            {
+                lblResultsCount.Text = "The search failed.";
+                return;
+            }
+            foreach (SearchResult result in results)
+            {
+                ListViewItem item = lvResults.Items.Add(Utilities.formatTradeMark(result.FontName));
+                item.SubItems.Add(result.Description);
+                item.Tag = result;
+            }
+            int first = FontSearchManager.Query.firstResult;
+            int total = FontSearchManager.TotalHits(SearchResult.SearchDomain.eGarraRix);
+            if (results.Count == 0)
+                lblResultsCount.Text = "No hits.";
+            else
+                lblResultsCount.Text = string.Format("Hits {0}-{1} of {2}", first + 1, first + results.Count, total);
+            btnMore.Enabled = total > first + results.Count;
+            FontSearchManager.GetFontSamples(results, sampleDownloaded);
+        }
+
+        /// <summary>
+        /// Runs on a pool thread, and once for every time the handler was added, so it only ever
+        /// sets the sample of the listed hits that asked for this url.
+        /// </summary>
+        private void sampleDownloaded(string url, Bitmap sample)
+        {
+            BeginInvoke(new MethodInvoker(delegate
+            {
+                foreach (ListViewItem item in lvResults.Items)
+                {
+                    SearchResult result = (SearchResult)item.Tag;
+                    if (result.ImageURL == url)
+                    {
+                        result.ImageBitmap = sample;
+                        result.HasImageBitmap = true;
+                        if (!imageListSamples.Images.ContainsKey(url))
+                            imageListSamples.Images.Add(url, sample);
+                        item.ImageKey = url;
+                    }
+                }
+            }));
+        }
+
+        //Opens the store page of the hit
+        private void lvResults_DoubleClick(object sender, EventArgs e)
+        {
+            if (lvResults.SelectedItems.Count > 0)
+                System.Diagnostics.Process.Start(((SearchResult)lvResults.SelectedItems[0].Tag).StoreURL);
         }
     }
 }

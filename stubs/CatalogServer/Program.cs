@@ -51,7 +51,7 @@ namespace CatalogServer
             }
         }
 
-        // Reads one HTTP request, answers it and closes the connection.
+        // Answers the HTTP requests of one connection until the client closes it.
         static void Serve(TcpClient client)
         {
             using (client)
@@ -59,35 +59,41 @@ namespace CatalogServer
             {
                 try
                 {
-                    string[] head = ReadHead(stream).Split(new[] { "\r\n" }, StringSplitOptions.None);
-                    string[] requestLine = head[0].Split(' ');
-                    var headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-                    foreach (string h in head.Skip(1).Where(h => h.Contains(':')))
-                        headers[h.Substring(0, h.IndexOf(':')).Trim()] = h.Substring(h.IndexOf(':') + 1).Trim();
-                    string value;
-                    if (headers.TryGetValue("Expect", out value) && value.ToLowerInvariant() == "100-continue")
-                        Write(stream, Encoding.ASCII.GetBytes("HTTP/1.1 100 Continue\r\n\r\n"));
-                    byte[] body = ReadBody(stream, headers);
-                    Uri url = new Uri(requestLine[1], UriKind.RelativeOrAbsolute);
-                    string path = url.IsAbsoluteUri ? url.AbsolutePath : requestLine[1].Split('?')[0];
-
-                    byte[] png = requestLine[0] == "GET" && url.IsAbsoluteUri && url.AbsoluteUri.StartsWith(SampleUrl) ? Sample(path) : null;
-                    if (requestLine[0] == "POST" && (path.EndsWith("/session.php") || path.EndsWith("/search.php")))
-                    {
-                        string status;
-                        string xml = Soap(Encoding.UTF8.GetString(body), out status);
-                        Respond(stream, status, "text/xml; charset=utf-8", Encoding.UTF8.GetBytes(xml));
-                    }
-                    else if (png != null)
-                        Respond(stream, "200 OK", "image/png", png);
-                    else
-                        Respond(stream, "404 Not Found", "text/plain", Encoding.ASCII.GetBytes("Not found"));
+                    string head;
+                    while ((head = ReadHead(stream)).Length > 0)
+                        Answer(stream, head.Split(new[] { "\r\n" }, StringSplitOptions.None));
                 }
                 catch (Exception e)
                 {
                     Console.WriteLine(e.Message);
                 }
             }
+        }
+
+        static void Answer(Stream stream, string[] head)
+        {
+            string[] requestLine = head[0].Split(' ');
+            var headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            foreach (string h in head.Skip(1).Where(h => h.Contains(':')))
+                headers[h.Substring(0, h.IndexOf(':')).Trim()] = h.Substring(h.IndexOf(':') + 1).Trim();
+            string value;
+            if (headers.TryGetValue("Expect", out value) && value.ToLowerInvariant() == "100-continue")
+                Write(stream, Encoding.ASCII.GetBytes("HTTP/1.1 100 Continue\r\n\r\n"));
+            byte[] body = ReadBody(stream, headers);
+            Uri url = new Uri(requestLine[1], UriKind.RelativeOrAbsolute);
+            string path = url.IsAbsoluteUri ? url.AbsolutePath : requestLine[1].Split('?')[0];
+
+            byte[] png = requestLine[0] == "GET" && url.IsAbsoluteUri && url.AbsoluteUri.StartsWith(SampleUrl) ? Sample(path) : null;
+            if (requestLine[0] == "POST" && (path.EndsWith("/session.php") || path.EndsWith("/search.php")))
+            {
+                string status;
+                string xml = Soap(Encoding.UTF8.GetString(body), out status);
+                Respond(stream, status, "text/xml; charset=utf-8", Encoding.UTF8.GetBytes(xml));
+            }
+            else if (png != null)
+                Respond(stream, "200 OK", "image/png", png);
+            else
+                Respond(stream, "404 Not Found", "text/plain", Encoding.ASCII.GetBytes("Not found"));
         }
 
         static string ReadHead(Stream stream)
@@ -145,7 +151,7 @@ namespace CatalogServer
         static void Respond(Stream stream, string status, string contentType, byte[] body)
         {
             Write(stream, Encoding.ASCII.GetBytes("HTTP/1.1 " + status + "\r\nContent-Type: " + contentType +
-                "\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n"));
+                "\r\nContent-Length: " + body.Length + "\r\n\r\n"));
             Write(stream, body);
         }
 
@@ -235,6 +241,8 @@ namespace CatalogServer
             string file = path.Substring(path.LastIndexOf('/') + 1);
             if (!file.EndsWith(".png") || !int.TryParse(file.Substring(0, file.Length - 4), out id) || id < 1 || id > Fonts.Count)
                 return null;
+            // libgdiplus does not draw text on two threads at once.
+            lock (Fonts)
             using (var bitmap = new Bitmap(384, 64))
             using (Graphics g = Graphics.FromImage(bitmap))
             using (var font = new System.Drawing.Font(FontFamily.GenericSerif, 22, FontStyle.Italic))
