@@ -25,6 +25,16 @@ public class KeywordSearchFormTests
     }
 
     [Fact]
+    public void ASearchThenListsTheLocalFontsAndTheirCount()
+    {
+        TestWindow.Do(() => TestWindow.Control<Label>("lblLocalCount").Text = "");
+        TestWindow.Search("mono");
+
+        Assert.Equal("Local fonts: 0", TestWindow.Get(() => TestWindow.Control<Label>("lblLocalCount").Text));
+        Assert.Equal(0, TestWindow.Get(() => TestWindow.Control<ListView>("lvLocal").Items.Count));
+    }
+
+    [Fact]
     public void EachHitsRowShowsItsDownloadedSample()
     {
         TestWindow.Search("grotesk stencil");

@@ -148,7 +148,6 @@ namespace GarraRix
                         sr.ImageURL = result.imgPath;
                         sr.IsActive = result.fontActivity == "ACTIVE";
                         sr.FontPath = result.fontPath;
-                        // This throws if the foundry name is null; only an empty name is replaced.
                         if (sr.FoundryName.Length == 0)
                             sr.FoundryName = "Unknown";
                         sr.Description = "Foundry: " + sr.FoundryName + ", Library: " + sr.LibraryName;

@@ -148,6 +148,7 @@ namespace GarraRix
             this.lvLocal.TabIndex = 7;
             this.lvLocal.UseCompatibleStateImageBehavior = false;
             this.lvLocal.View = System.Windows.Forms.View.Details;
+            this.lvLocal.DoubleClick += new System.EventHandler(this.lvLocal_DoubleClick);
             // 
             // colDisplayName
             // 
@@ -180,6 +181,7 @@ namespace GarraRix
             this.btnActivate.TabIndex = 9;
             this.btnActivate.Text = "Activate";
             this.btnActivate.UseVisualStyleBackColor = true;
+            this.btnActivate.Click += new System.EventHandler(this.btnActivate_Click);
             // 
             // KeywordSearchForm
             // 

@@ -61,6 +61,53 @@ namespace GarraRix
                 lblResultsCount.Text = string.Format("Hits {0}-{1} of {2}", first + 1, first + results.Count, total);
             btnMore.Enabled = total > first + results.Count;
             FontSearchManager.GetFontSamples(results, sampleDownloaded);
+            FontSearchManager.DoSearch(results, localSearchCompleted, SearchResult.SearchDomain.eLocal);
+        }
+
+        //Lists the hits that the local library holds
+        private void localSearchCompleted(List<SearchResult> results)
+        {
+            lvLocal.Items.Clear();
+            foreach (SearchResult result in results)
+            {
+                ListViewItem item = lvLocal.Items.Add(result.DisplayName);
+                item.SubItems.Add(result.LibraryName);
+                item.SubItems.Add(result.IsActive ? "Yes" : "No");
+                item.Tag = result;
+            }
+            lblLocalCount.Text = "Local fonts: " + FontSearchManager.TotalHits(SearchResult.SearchDomain.eLocal);
+        }
+
+        private void lvLocal_DoubleClick(object sender, EventArgs e)
+        {
+            if (lvLocal.SelectedItems.Count > 0)
+                new GetFontInfoForm((SearchResult)lvLocal.SelectedItems[0].Tag).ShowDialog(this);
+        }
+
+        //Activates the selected local fonts and shows their new state
+        private void btnActivate_Click(object sender, EventArgs e)
+        {
+            BatchFontActivationRequester requester = new BatchFontActivationRequester("activate");
+            foreach (ListViewItem item in lvLocal.SelectedItems)
+            {
+                SearchResult result = (SearchResult)item.Tag;
+                requester.AddBatchFontSearchItem(result.DisplayName, result.FontName, result.LibraryName, result.FontType);
+            }
+            requester.LocallySearchForFonts();
+            foreach (BatchFontResultItem activated in requester.searchResults.resFonts)
+            {
+                foreach (ListViewItem item in lvLocal.Items)
+                {
+                    SearchResult result = (SearchResult)item.Tag;
+                    if (result.FontName == activated.postscriptName)
+                    {
+                        result.IsActive = activated.fontActivity == "ACTIVE";
+                        item.SubItems[2].Text = result.IsActive ? "Yes" : "No";
+                    }
+                }
+            }
+            if (requester.lastErrorMessage.Length > 0)
+                MessageBox.Show(requester.lastErrorMessage);
         }
 
         /// <summary>

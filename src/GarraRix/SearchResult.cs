@@ -346,6 +346,7 @@ namespace GarraRix
             imgPath = "";
             libName = "";
             familyName = "";
+            foundryName = "";
             isInLocalDB = false;
             fontActivity = "";
             statusCode = "";
@@ -360,6 +361,7 @@ namespace GarraRix
             imgPath = "";
             libName = "";
             familyName = "";
+            foundryName = "";
             isInLocalDB = false;
             statusCode = "";
             statusReason = "";
