@@ -1,4 +1,7 @@
+using System;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using GarraRix;
 using Xunit;
@@ -73,5 +76,36 @@ public class KeywordSearchFormTests
         Assert.Equal(10, FontSearchManager.Query.firstResult);
         Assert.Equal("sans serif", FontSearchManager.Query.searchText);
         Assert.False(TestWindow.Get(() => TestWindow.Control<Button>("btnMore").Enabled));
+    }
+
+    [Fact]
+    public void DoubleClickingAHitHandsItsStorePageToXdgOpen()
+    {
+        string bin = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        string called = Path.Combine(bin, "called");
+        Directory.CreateDirectory(bin);
+        File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$@\" > " + called + "\n");
+        System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+        string path = Environment.GetEnvironmentVariable("PATH");
+        Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+        try
+        {
+            TestWindow.Search("grotesk");
+            TestWindow.Do(() =>
+            {
+                Hits.Items[0].Selected = true;
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(Hits, new object[] { EventArgs.Empty });
+            });
+            TestWindow.WaitFor(() => File.Exists(called) && File.ReadAllText(called) != "");
+
+            Assert.Equal("http://www.garrarix.com/fonts/3\n", File.ReadAllText(called));
+            Assert.Equal("http://www.garrarix.com/fonts/3", TestWindow.Get(() => ((SearchResult)Hits.Items[0].Tag).StoreURL));
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("PATH", path);
+            Directory.Delete(bin, true);
+        }
     }
 }

@@ -137,7 +137,21 @@ namespace GarraRix
         private void lvResults_DoubleClick(object sender, EventArgs e)
         {
             if (lvResults.SelectedItems.Count > 0)
-                System.Diagnostics.Process.Start(((SearchResult)lvResults.SelectedItems[0].Tag).StoreURL);
+            {
+                string url = ((SearchResult)lvResults.SelectedItems[0].Tag).StoreURL;
+                try
+                {
+                    // Mono cannot shell-execute a url on Linux, so the desktop's xdg-open opens it there.
+                    if (Environment.OSVersion.Platform == PlatformID.Unix)
+                        System.Diagnostics.Process.Start("xdg-open", url);
+                    else
+                        System.Diagnostics.Process.Start(url);
+                }
+                catch (Exception err)
+                {
+                    MessageBox.Show(err.Message);
+                }
+            }
         }
     }
 }
