@@ -16,10 +16,12 @@ public class LocalLibraryTests
             "<font><displayName></displayName><postscriptName></postscriptName><libName></libName><family>Oakhurst Slab</family><familyContains></familyContains><type></type></font>" +
             "</batchFontSearch>", request.ToXML());
         Assert.Equal("Corvina\u00AE Sans\u2122 \u00A9", Utilities.formatTradeMark("Corvina&#174 Sans&#8482; &#169"));
+        Assert.Equal("<searchTerm><name>family</name><op>contains</op><value>Black &amp; &lt;White&gt;</value></searchTerm>",
+            new FontSearchTerm("family", "contains", "Black & <White>").ToXML());
     }
 
     [Fact]
-    public void TheBatchReplyGivesFoundNotFoundAndFoundrylessFonts()
+    public void TheBatchReplyGivesFoundNotFoundFoundrylessAndPathlessFonts()
     {
         string font = "<font><displayName>{0}</displayName><postscriptName>{0}-PS</postscriptName><libName>Main</libName>{1}" +
             "<type>OTF</type><path>/fonts/Libraries/Main/{0}.otf</path><imgpath>/img/{0}.png</imgpath><isInLocalDB>{2}</isInLocalDB>" +
@@ -30,9 +32,11 @@ public class LocalLibraryTests
             string.Format(font, "Corvina Sans", "<foundry>Corvina Type</foundry><family>Corvina</family>", "true", "ACTIVE", "OK") +
             string.Format(font, "Halden", "", "false", "", "NOT_FOUND") +
             string.Format(font, "Tamsin Mono", "<family>Tamsin</family>", "true", "INACTIVE", "OK") +
+            "<font><displayName>Bramble Sans</displayName><postscriptName>BrambleSans</postscriptName><type>OTF</type>" +
+            "<isInLocalDB>false</isInLocalDB><fontIsActive></fontIsActive><statusCode>OK</statusCode><statusReason></statusReason></font>" +
             "</batchFontResults>");
 
-        Assert.Equal(3, results.resFonts.Count);
+        Assert.Equal(4, results.resFonts.Count);
         BatchFontResultItem found = (BatchFontResultItem)results.resFonts[0];
         Assert.Equal("Corvina Sans-PS", found.postscriptName);
         Assert.Equal("Corvina Type", found.foundryName);
@@ -46,6 +50,10 @@ public class LocalLibraryTests
         BatchFontResultItem foundryless = (BatchFontResultItem)results.resFonts[2];
         Assert.Equal("Tamsin Mono", foundryless.displayName);
         Assert.Equal("", foundryless.foundryName);
+        BatchFontResultItem notOnDisk = (BatchFontResultItem)results.resFonts[3];
+        Assert.Equal("BrambleSans", notOnDisk.postscriptName);
+        Assert.Equal("", notOnDisk.fontPath);
+        Assert.Equal("", notOnDisk.imgPath);
     }
 
     [Fact]

@@ -49,6 +49,7 @@ namespace GarraRix
 
             // get the saved object
             sNamedPipePath = (string)FAPrkShellKey.GetValue("NAMEDPIPEPATH");
+            FAPrkShellKey.Close();
 
             if (sNamedPipePath != null)
             {
@@ -142,11 +143,11 @@ namespace GarraRix
                         int bytesRead = fs.Read(pipeBuffer, 0, bytesToRead);
                         // construct the string from the results
                         int i;
-                        for (i = 0; ((i < kXferBufSize) && (pipeBuffer[i] != 0)); i++)
+                        for (i = 0; ((i < bytesRead) && (pipeBuffer[i] != 0)); i++)
                         {
                             charBuffer2[i] = (char)pipeBuffer[i];
                         }
-                        String normalString = new String(charBuffer2);
+                        String normalString = new String(charBuffer2, 0, i);
                         xmlres += normalString;
                         if (bytesRead < bytesToRead)
                             break;

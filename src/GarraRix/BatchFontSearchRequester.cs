@@ -72,6 +72,7 @@ namespace GarraRix
 
             // get the saved object
             sNamedPipePath = (string)FAPrkShellKey.GetValue("NamedPipePath");
+            FAPrkShellKey.Close();
 
             // GetValue returns null for a missing value; the cast to string throws if the value is
             // stored with a non-string type.
@@ -183,16 +184,13 @@ namespace GarraRix
                         int bytesRead = fs.Read(pipeBuffer, 0, bytesToRead);
                         // construct the string from the results
                         int i;
-                        // Copying stops at the first zero byte, but charBuffer2 is never cleared,
-                        // so characters left over from a longer earlier chunk stay behind that
-                        // point.
-                        for (i = 0; ((i < kXferBufSize) && (pipeBuffer[i] != 0)); i++)
+                        // Copying stops at the end of this chunk or at its first zero byte, and
+                        // only the copied characters are appended.
+                        for (i = 0; ((i < bytesRead) && (pipeBuffer[i] != 0)); i++)
                         {
                             charBuffer2[i] = (char)pipeBuffer[i];
                         }
-                        // The full 524288-character array becomes the string, zero padding
-                        // included, so each chunk appends that many characters to xmlres.
-                        String normalString = new String(charBuffer2);
+                        String normalString = new String(charBuffer2, 0, i);
                         xmlres += normalString;
                         if (bytesRead < bytesToRead)
                             break;

@@ -5,7 +5,7 @@ using Microsoft.Win32.SafeHandles;
 namespace GarraRix
 {
     /// <summary>
-    /// Sends a single font search over the manager's named pipe, doing one write and one read.
+    /// Sends a single font search over the manager's named pipe: one write, then reads of the reply.
     /// </summary>
     internal class FontSearchRequester
     {
@@ -55,6 +55,7 @@ namespace GarraRix
 
             // get the saved object
             sNamedPipePath = (string)FAPrkShellKey.GetValue("NAMEDPIPEPATH");
+            FAPrkShellKey.Close();
 
             if (sNamedPipePath != null)
             {
@@ -121,13 +122,10 @@ namespace GarraRix
                     return -2; // error no named pipe
                 }
 
-                // The last argument opens the stream for async use, but CreateFile was called
-                // without the overlapped flag; on .NET Framework that mismatch makes this
-                // constructor throw.
                 System.IO.FileStream fs = new System.IO.FileStream(hNamedPipe, 
                                                            System.IO.FileAccess.ReadWrite,
                                                            xmlreq.Length + 1,
-                                                           true);
+                                                           false);
 
                 if (fs == null)
                 {
@@ -152,19 +150,21 @@ namespace GarraRix
 
                 byte[] pipeBuffer = new byte[kXferBufSize];
                 char[] charBuffer2 = new char[kXferBufSize];
-                // One read only, with its byte count ignored: a reply longer than 524288 bytes is
-                // cut off, and the rest stays in the pipe until the handle is closed.
-                fs.Read(pipeBuffer, 0, kXferBufSize);
-
-                int i;
-                for(i=0; ( (i < kXferBufSize) && (pipeBuffer[i] != 0) ); i++)
+                // A read shorter than the buffer ends the reply; each chunk's bytes are appended.
+                String normalString = "";
+                int bytesRead = kXferBufSize;
+                while (bytesRead == kXferBufSize)
                 {
-                    charBuffer2[i] = (char)pipeBuffer[i];
-                }
+                    bytesRead = fs.Read(pipeBuffer, 0, kXferBufSize);
 
-                // Zero padding after the copied bytes is kept in the string, which FromXML
-                // tolerates because it searches by tag text.
-                String normalString = new String(charBuffer2);
+                    int i;
+                    for(i=0; ( (i < bytesRead) && (pipeBuffer[i] != 0) ); i++)
+                    {
+                        charBuffer2[i] = (char)pipeBuffer[i];
+                    }
+
+                    normalString += new String(charBuffer2, 0, i);
+                }
 
                                 // unserailize into request object
                 searchResults.FromXML(normalString);

@@ -29,8 +29,6 @@ namespace GarraRix
         // 
         public FontSearchResults(string xmlStr)
         {
-            // This constructor leaves statusCode and statusReason null unless FromXML fails and
-            // sets them.
             returnedFonts = new ArrayList();
             FromXML(xmlStr);
         }  // end constructor
@@ -64,8 +62,7 @@ namespace GarraRix
                 return (-1);
             }
 
-            // A status code and reason must exist somewhere in the reply, but their text is never
-            // copied into this object.
+            // A status code and reason must exist somewhere in the reply; their text is kept below.
             SCBegin = xmlStr.IndexOf("<statusCode>");
             SCEnd   = xmlStr.IndexOf("</statusCode>");
             SRBegin = xmlStr.IndexOf("<statusReason>");
@@ -84,6 +81,8 @@ namespace GarraRix
                 statusReason = "<errorString> or </errorString> was missing";
                 return (-1);
             }
+            statusCode = xmlStr.Substring(SCBegin + 12, SCEnd - SCBegin - 12);
+            statusReason = xmlStr.Substring(SRBegin + 14, SREnd - SRBegin - 14);
 
             // between statusCode
             fontBegin = 0;

@@ -25,8 +25,7 @@ namespace GarraRix
 
 
         /// <summary>
-        /// Field values are inserted as they are, with no escaping, so a value holding '&lt;' or
-        /// '&amp;' makes the request XML invalid.
+        /// The value is XML-escaped, so a value holding '&lt;' or '&amp;' stays text.
         /// </summary>
         public string ToXML()
         {
@@ -44,7 +43,7 @@ namespace GarraRix
             xmlStr += "</op>";
             // the value
             xmlStr += "<value>";
-            xmlStr += termValue;
+            xmlStr += System.Security.SecurityElement.Escape(termValue);
             xmlStr += "</value>";
 
             xmlStr += "</searchTerm>";

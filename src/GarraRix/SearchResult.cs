@@ -3,6 +3,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Text;
 using System.Drawing.Imaging;
+using System.Security;
 
 namespace GarraRix
 {
@@ -256,21 +257,20 @@ namespace GarraRix
         }
 
         /// <summary>
-        /// Values are joined in as they stand, with no escaping, so a name holding '&lt;' or
-        /// '&amp;' makes the request malformed. dNameContains and pNameContains are never written
-        /// out.
+        /// Values are XML-escaped, so a name holding '&lt;' or '&amp;' stays text.
+        /// dNameContains and pNameContains are never written out.
         /// </summary>
         public string ToXML()
         {
             string buf = "";
 
             buf += "<font>";
-            buf += "<displayName>" + displayName + "</displayName>";
-            buf += "<postscriptName>" + postscriptName + "</postscriptName>";
-            buf += "<libName>" + libName + "</libName>";
-            buf += "<family>" + familyName + "</family>";
-            buf += "<familyContains>" + familyNameContains + "</familyContains>";
-            buf += "<type>" + type + "</type>";
+            buf += "<displayName>" + SecurityElement.Escape(displayName) + "</displayName>";
+            buf += "<postscriptName>" + SecurityElement.Escape(postscriptName) + "</postscriptName>";
+            buf += "<libName>" + SecurityElement.Escape(libName) + "</libName>";
+            buf += "<family>" + SecurityElement.Escape(familyName) + "</family>";
+            buf += "<familyContains>" + SecurityElement.Escape(familyNameContains) + "</familyContains>";
+            buf += "<type>" + SecurityElement.Escape(type) + "</type>";
             buf += "</font>";
             return buf;
         }
@@ -464,11 +464,13 @@ namespace GarraRix
             typeStart += 6;
             typeEnd--;
             type = xmlStr.Substring(typeStart, (typeEnd - typeStart) + 1);
-            // path and imgpath are not checked above; if either tag is missing, IndexOf gives -1
-            // and Substring throws.
-            pathStart += 6;
-            pathEnd--;
-            fontPath = xmlStr.Substring(pathStart, (pathEnd - pathStart) + 1);
+            // path and imgpath are optional, as a font that is not on disk has neither.
+            if (pathStart >= 0 && pathEnd >= 0)
+            {
+                pathStart += 6;
+                pathEnd--;
+                fontPath = xmlStr.Substring(pathStart, (pathEnd - pathStart) + 1);
+            }
             localStart += 13;
             localEnd--;
             string localString  = xmlStr.Substring(localStart, (localEnd-localStart) + 1);
@@ -486,9 +488,12 @@ namespace GarraRix
             statusReasonEnd--;
             statusReason = xmlStr.Substring(statusReasonStart, (statusReasonEnd - statusReasonStart) + 1);
 
-            imgPathStart += 9;
-            imgPathEnd--;
-            imgPath = xmlStr.Substring(imgPathStart, (imgPathEnd - imgPathStart) + 1);
+            if (imgPathStart >= 0 && imgPathEnd >= 0)
+            {
+                imgPathStart += 9;
+                imgPathEnd--;
+                imgPath = xmlStr.Substring(imgPathStart, (imgPathEnd - imgPathStart) + 1);
+            }
             // libName, foundry and family are optional and stay as they were when absent.
             if (libStart >= 0 && libEnd >= 0)
             {

@@ -19,13 +19,13 @@ namespace GarraRix
             tm = '\u00AE';
             ctm = string.Empty;
             ctm += tm;
-            // The pattern has no semicolon, so a well-formed "&#174;" becomes the symbol followed
-            // by a stray ';'.
+            output.Replace("&#174;", ctm);
             output.Replace("&#174", ctm);
 
             tm = '\u00A9';
             ctm = string.Empty;
             ctm += tm;
+            output.Replace("&#169;", ctm);
             output.Replace("&#169", ctm);
             
             return output.ToString();

@@ -118,8 +118,8 @@ namespace GarraRix
             try
             {
                 m_requestStates.Clear();
-                // The handler is added on every call and never taken off, so repeated calls make
-                // it run more than once for each sample.
+                // Taken off first, so a repeated call leaves the handler added once.
+                sampleDownloadComplete -= new SampleDownloadCompletedEventHandler(handler);
                 sampleDownloadComplete += new SampleDownloadCompletedEventHandler(handler);
                 foreach (string url in urls) 
                 {
@@ -149,11 +149,15 @@ namespace GarraRix
                 if (webResponse != null)
                 {
                     Stream stream = webResponse.GetResponseStream();
-                    Bitmap sample = new Bitmap(stream);
+                    // Read into memory, which the bitmap keeps, so that the response can be closed.
+                    MemoryStream image = new MemoryStream();
+                    stream.CopyTo(image);
+                    Bitmap sample = new Bitmap(image);
 
                     // Runs on a thread-pool thread, so handlers must marshal to the UI thread
                     // before they touch controls.
                     sampleDownloadComplete(webResponse.ResponseUri.ToString(), sample);
+                    webResponse.Close();
                 }
             }
             catch (System.Net.WebException webE)
