@@ -38,9 +38,9 @@ namespace GarraRix
 
         public static void CreateSession(object obj)
         {
-            GarraRixSessionBinding m_serviceSession = new GarraRixSessionBinding();
-            m_serviceSession.requestSessionIDCompleted += new requestSessionIDCompletedEventHandler(requestSessionIDCompleted);
-            m_serviceSession.requestSessionIDAsync(m_clientKey, m_userAgent, obj);
+            GarraRixSessionBinding serviceSession = new GarraRixSessionBinding();
+            serviceSession.requestSessionIDCompleted += new requestSessionIDCompletedEventHandler(requestSessionIDCompleted);
+            serviceSession.requestSessionIDAsync(m_clientKey, m_userAgent, obj);
 
         }
 
@@ -119,15 +119,15 @@ namespace GarraRix
             {
                 m_requestStates.Clear();
                 // Taken off first, so a repeated call leaves the handler added once.
-                sampleDownloadComplete -= new SampleDownloadCompletedEventHandler(handler);
-                sampleDownloadComplete += new SampleDownloadCompletedEventHandler(handler);
+                sampleDownloadComplete -= handler;
+                sampleDownloadComplete += handler;
                 foreach (string url in urls) 
                 {
                     HttpWebRequest request = (HttpWebRequest)HttpWebRequest.Create(url);
 
                     RequestState state = new RequestState(request);
                     m_requestStates.Add(state);
-                    IAsyncResult result = (IAsyncResult)request.BeginGetResponse(new AsyncCallback(ProcessSample), state);
+                    IAsyncResult result = request.BeginGetResponse(new AsyncCallback(ProcessSample), state);
                     // Aborts any download still waiting after 60 seconds. The abort ends in
                     // ProcessSample as RequestCanceled, which is not shown.
                     ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(ScanTimeoutCallback), state, 60000, true);
