@@ -10,23 +10,14 @@ namespace GarraRix
         {
             StringBuilder output = new StringBuilder(inString);
 
-            char tm = '\u2122';
-            string ctm = string.Empty;
-            ctm += tm;
-            output.Replace("&#8482;", ctm);
+            output.Replace("&#8482;", "\u2122");
 
             // the web service sends back a "&#174" and not a "&#174;"
-            tm = '\u00AE';
-            ctm = string.Empty;
-            ctm += tm;
-            output.Replace("&#174;", ctm);
-            output.Replace("&#174", ctm);
+            output.Replace("&#174;", "\u00AE");
+            output.Replace("&#174", "\u00AE");
 
-            tm = '\u00A9';
-            ctm = string.Empty;
-            ctm += tm;
-            output.Replace("&#169;", ctm);
-            output.Replace("&#169", ctm);
+            output.Replace("&#169;", "\u00A9");
+            output.Replace("&#169", "\u00A9");
             
             return output.ToString();
         }
