@@ -96,12 +96,9 @@ namespace GarraRix
         public static int TotalHits(SearchResult.SearchDomain domain)
         {
             int result = 0;
-            // TryGetValue leaves the out value at zero when the domain has not been searched yet,
-            // so both branches return zero for that case.
-            if (_totalHits.TryGetValue(domain, out result))
-                return result;
-            else
-                return result;
+            // TryGetValue leaves the out value at zero when the domain has not been searched yet.
+            _totalHits.TryGetValue(domain, out result);
+            return result;
         }
         //The complete search query is returned with the name Query.
         public static GarraRixSearchQuery Query

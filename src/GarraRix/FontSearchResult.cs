@@ -153,7 +153,7 @@ namespace GarraRix
             {
                 PNBegin += 16;  // string length of '<postscriptName>'
                 PNEnd--;
-                postscriptName = xmlStr.Substring(PNBegin, PNEnd - PNBegin + 1); ;
+                postscriptName = xmlStr.Substring(PNBegin, PNEnd - PNBegin + 1);
             }
             else
             {
@@ -166,7 +166,7 @@ namespace GarraRix
             {
                 FNBegin += 12;  // string length of '<familyName>'
                 FNEnd--;
-                familyName = xmlStr.Substring(FNBegin, FNEnd - FNBegin + 1); ;
+                familyName = xmlStr.Substring(FNBegin, FNEnd - FNBegin + 1);
             }
             else
             {
@@ -179,7 +179,7 @@ namespace GarraRix
             {
                 TYBegin += 6;  // string length of '<type>'
                 TYEnd--;
-                type = xmlStr.Substring(TYBegin, TYEnd - TYBegin + 1); ;
+                type = xmlStr.Substring(TYBegin, TYEnd - TYBegin + 1);
             }
             else
             {
@@ -193,7 +193,7 @@ namespace GarraRix
             {
                 MONOBegin += 13;  // string length of '<isMonospace>'
                 MONOEnd--;
-                string isThis = xmlStr.Substring(MONOBegin, MONOEnd - MONOBegin + 1); ;
+                string isThis = xmlStr.Substring(MONOBegin, MONOEnd - MONOBegin + 1);
 
                 // convert to bool
                 isMonospace = isThis.Equals("true");
@@ -209,7 +209,7 @@ namespace GarraRix
             {
                 ITLCBegin += 10;  // string length of '<isItalic>'
                 ITLCEnd--;
-                string isThis = xmlStr.Substring(ITLCBegin, ITLCEnd - ITLCBegin + 1); ;
+                string isThis = xmlStr.Substring(ITLCBegin, ITLCEnd - ITLCBegin + 1);
 
                 // convert to bool
                 isItalic = isThis.Equals("true");

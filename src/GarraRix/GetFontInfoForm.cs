@@ -34,9 +34,7 @@ namespace GarraRix
                 cbWhere.Items.Add(result.FontPath.Substring(0, pos));
                 cbWhere.SelectedIndex = 0;
 
-                String seperator = new String(Path.DirectorySeparatorChar, 1);
-                char[] sepChars = seperator.ToCharArray();
-                string [] subparts = result.FontPath.Split(sepChars);
+                string [] subparts = result.FontPath.Split(Path.DirectorySeparatorChar);
                 foreach (string subpath in subparts)
                 {
                     cbWhere.Items.Add(subpath);

@@ -475,7 +475,7 @@ namespace GarraRix
             localEnd--;
             string localString  = xmlStr.Substring(localStart, (localEnd-localStart) + 1);
             // Only the exact lower-case "true" counts; "True" or "1" give false.
-            isInLocalDB = (localString == "true") ? true : false;
+            isInLocalDB = localString == "true";
 
             activeStart += 14;
             activeEnd--;
