@@ -59,8 +59,8 @@ namespace GarraRix
 
             // get the named pipe path from the currentuser registry
             Microsoft.Win32.RegistryKey rkShellKey = Microsoft.Win32.Registry.CurrentUser;
-            string newName = "SOFTWARE\\FontAgent Pro";
-            Microsoft.Win32.RegistryKey FAPrkShellKey = rkShellKey.OpenSubKey(newName);
+            string keyName = "SOFTWARE\\FontAgent Pro";
+            Microsoft.Win32.RegistryKey FAPrkShellKey = rkShellKey.OpenSubKey(keyName);
             // OpenSubKey returns null when the key is absent, and the method returns -1 without
             // touching the pipe flags.
             if (FAPrkShellKey == null)

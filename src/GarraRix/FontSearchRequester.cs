@@ -46,8 +46,8 @@ namespace GarraRix
 
             // get the named pipe path from the currentuser registry
             Microsoft.Win32.RegistryKey rkShellKey = Microsoft.Win32.Registry.CurrentUser;
-            string newName = "SOFTWARE\\FontAgent Pro";
-            Microsoft.Win32.RegistryKey FAPrkShellKey = rkShellKey.OpenSubKey(newName);
+            string keyName = "SOFTWARE\\FontAgent Pro";
+            Microsoft.Win32.RegistryKey FAPrkShellKey = rkShellKey.OpenSubKey(keyName);
             if (FAPrkShellKey == null)
             {
                 return -1;
