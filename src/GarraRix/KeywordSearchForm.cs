@@ -111,8 +111,8 @@ namespace GarraRix
         }
 
         /// <summary>
-        /// Runs on a pool thread, and once for every time the handler was added, so it only ever
-        /// sets the sample of the listed hits that asked for this url.
+        /// Runs on a pool thread, so it marshals to the window and sets the sample of the listed
+        /// hits that asked for this url.
         /// </summary>
         private void sampleDownloaded(string url, Bitmap sample)
         {
